@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using LorbeFen.Common;
 using LorbeFen.Web.FrameworkManager.Data;
 
 namespace LorbeFen.Web.FrameworkManager

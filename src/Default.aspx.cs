@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 
-using LorbeFen.Common;
 using LorbeFen.Web.FrameworkManager.Data;
 
 namespace LorbeFen.Web.FrameworkManager

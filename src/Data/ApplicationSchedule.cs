@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="ApplicationSchedule")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="ApplicationSchedule")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ApplicationSchedule : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class ApplicationSchedule : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new ApplicationSchedule object.
         /// </summary>
@@ -33,7 +33,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ApplicationScheduleID {
             get {
@@ -50,7 +50,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                     // The change must be reported before the field is written. This lets the state
                     // manager record the original value for concurrency checks and updates.
                     this.ReportPropertyChanging("ApplicationScheduleID");
-                    this._ApplicationScheduleID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ApplicationScheduleID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     // This is reported only after the new value is stored. Listeners and the state
                     // manager then read the value that was just set.
                     this.ReportPropertyChanged("ApplicationScheduleID");
@@ -65,7 +65,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ApplicationID {
             get {
@@ -79,7 +79,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 // Application object.
                 this.ApplicationIDChanging(value);
                 this.ReportPropertyChanging("ApplicationID");
-                this._ApplicationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationID");
                 this.ApplicationIDChanged();
             }
@@ -91,7 +91,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ScheduleID {
             get {
@@ -100,7 +100,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.ScheduleIDChanging(value);
                 this.ReportPropertyChanging("ScheduleID");
-                this._ScheduleID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ScheduleID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ScheduleID");
                 this.ScheduleIDChanged();
             }
@@ -112,7 +112,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> LastRunDateTime {
             get {
@@ -123,7 +123,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.LastRunDateTimeChanging(value);
                 this.ReportPropertyChanging("LastRunDateTime");
-                this._LastRunDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastRunDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastRunDateTime");
                 this.LastRunDateTimeChanged();
             }
@@ -135,7 +135,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> NextRunDateTime {
             get {
@@ -146,7 +146,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.NextRunDateTimeChanging(value);
                 this.ReportPropertyChanging("NextRunDateTime");
-                this._NextRunDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NextRunDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NextRunDateTime");
                 this.NextRunDateTimeChanged();
             }
@@ -158,7 +158,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsEnabled {
             get {
@@ -169,7 +169,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.IsEnabledChanging(value);
                 this.ReportPropertyChanging("IsEnabled");
-                this._IsEnabled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsEnabled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsEnabled");
                 this.IsEnabledChanged();
             }
@@ -181,7 +181,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDisabled {
             get {
@@ -190,7 +190,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.IsDisabledChanging(value);
                 this.ReportPropertyChanging("IsDisabled");
-                this._IsDisabled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsDisabled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsDisabled");
                 this.IsDisabledChanged();
             }
@@ -206,18 +206,18 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationSchedule_Application", "Application")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationSchedule_Application", "Application")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public global::LorbeFen.Web.FrameworkManager.Data.Application Application {
             // This reads the Value of the same EntityReference that ApplicationReference exposes.
             // The result is null when the related Application has not been loaded or attached.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_ApplicationSchedule_Application", "Application").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_ApplicationSchedule_Application", "Application").Value;
             }
             // Assigning through Value changes the relationship inside the object graph. Assigning
             // null detaches the current Application.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_ApplicationSchedule_Application", "Application").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_ApplicationSchedule_Application", "Application").Value = value;
             }
         }
         /// <summary>
@@ -225,15 +225,15 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Application> ApplicationReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Application> ApplicationReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_ApplicationSchedule_Application", "Application");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_ApplicationSchedule_Application", "Application");
             }
             // A null assignment is ignored and leaves the existing reference in place. Non-null
             // values are used to initialise the reference, typically during deserialization.
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_ApplicationSchedule_Application", "Application", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_ApplicationSchedule_Application", "Application", value);
                 }
             }
         }
@@ -242,18 +242,18 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationExecutionLog")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationExecutionLog")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog> ApplicationExecutionLogs {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog> ApplicationExecutionLogs {
             // The collection is created on demand by the RelationshipManager. It stays empty until
             // the related rows are loaded or added.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationExecutionLog");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationExecutionLog");
             }
             // Null is ignored, so the collection can never be cleared by assigning null.
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationExecutionLog", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationExecutionLog", value);
                 }
             }
         }
@@ -262,16 +262,16 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationSchedule_Schedule", "Schedule")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationSchedule_Schedule", "Schedule")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public global::LorbeFen.Web.FrameworkManager.Data.Schedule Schedule {
             // Like Application, this reads the Value of the reference. It returns null when the
             // Schedule is not loaded.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule>("Data.FK_ApplicationSchedule_Schedule", "Schedule").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule>("Data.FK_ApplicationSchedule_Schedule", "Schedule").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule>("Data.FK_ApplicationSchedule_Schedule", "Schedule").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule>("Data.FK_ApplicationSchedule_Schedule", "Schedule").Value = value;
             }
         }
         /// <summary>
@@ -279,14 +279,14 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule> ScheduleReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule> ScheduleReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule>("Data.FK_ApplicationSchedule_Schedule", "Schedule");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule>("Data.FK_ApplicationSchedule_Schedule", "Schedule");
             }
             // Null is ignored here, just as it is for ApplicationReference.
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule>("Data.FK_ApplicationSchedule_Schedule", "Schedule", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Schedule>("Data.FK_ApplicationSchedule_Schedule", "Schedule", value);
                 }
             }
         }

@@ -1,5 +1,26 @@
 #pragma warning disable 1591
 
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_Application_Server", "Server", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.Server), "Application", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.Application), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_ApplicationExecutionLog_Application", "Application", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.Application), "ApplicationExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule), "ApplicationExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_ApplicationSchedule_Application", "Application", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.Application), "ApplicationSchedule", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_ApplicationSchedule_Schedule", "Schedule", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.Schedule), "ApplicationSchedule", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog), "ApplicationExecutionError", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionError), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_Task_Application", "Application", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.Application), "Task", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.Task), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_Task_Package", "Package", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.Package), "Task", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.Task), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_Task_Task", "Task", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LorbeFen.Web.FrameworkManager.Data.Task), "Task1", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.Task), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_TaskExecutionLog_Task", "Task", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.Task), "TaskExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_TaskExecutionLog_ApplicationExecutionLog", "ApplicationExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.ApplicationExecutionLog), "TaskExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog), "RowErrorLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.RowErrorLog), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog), "TaskExecutionError", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.TaskExecutionError), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Data", "FK_TaskExecutionEvent_TaskExecutionLog", "TaskExecutionLog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog), "TaskExecutionEvent", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorbeFen.Web.FrameworkManager.Data.TaskExecutionEvent), true)]
+
+#endregion
+
+
 namespace LorbeFen.Web.FrameworkManager.Data
 {
 	#region Entities
@@ -7,10 +28,10 @@ namespace LorbeFen.Web.FrameworkManager.Data
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="Data", Name="Application")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="Data", Name="Application")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public partial class Application : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class Application : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		/// <summary>
@@ -39,7 +60,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ApplicationID
 		{
@@ -52,7 +73,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 				if (this._ApplicationID != value)
 				{
 					this.ReportPropertyChanging("ApplicationID");
-					this._ApplicationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._ApplicationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("ApplicationID");
 				}
 			}
@@ -62,7 +83,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String ApplicationName
 		{
@@ -73,7 +94,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ApplicationName");
-				this._ApplicationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				this._ApplicationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("ApplicationName");
 			}
 		}
@@ -82,7 +103,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String RecoveryActionCode
 		{
@@ -93,7 +114,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("RecoveryActionCode");
-				this._RecoveryActionCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				this._RecoveryActionCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("RecoveryActionCode");
 			}
 		}
@@ -102,7 +123,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ServerID
 		{
@@ -113,7 +134,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ServerID");
-				this._ServerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ServerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ServerID");
 			}
 		}
@@ -122,7 +143,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean AllowParallelExecution
 		{
@@ -133,7 +154,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("AllowParallelExecution");
-				this._AllowParallelExecution = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._AllowParallelExecution = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("AllowParallelExecution");
 			}
 		}
@@ -142,7 +163,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean IsDisabled
 		{
@@ -153,7 +174,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("IsDisabled");
-				this._IsDisabled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._IsDisabled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("IsDisabled");
 			}
 		}
@@ -165,7 +186,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Application_Server", "Server")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Application_Server", "Server")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -173,11 +194,11 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Server>("Data.FK_Application_Server", "Server").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Server>("Data.FK_Application_Server", "Server").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Server>("Data.FK_Application_Server", "Server").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Server>("Data.FK_Application_Server", "Server").Value = value;
 			}
 		}
 		/// <summary>
@@ -185,17 +206,17 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<Server> ServerReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Server> ServerReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Server>("Data.FK_Application_Server", "Server");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Server>("Data.FK_Application_Server", "Server");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Server>("Data.FK_Application_Server", "Server", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Server>("Data.FK_Application_Server", "Server", value);
 				}
 			}
 		}
@@ -203,21 +224,21 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionLog_Application", "ApplicationExecutionLog")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionLog_Application", "ApplicationExecutionLog")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<ApplicationExecutionLog> ApplicationExecutionLogs
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ApplicationExecutionLog> ApplicationExecutionLogs
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ApplicationExecutionLog>("Data.FK_ApplicationExecutionLog_Application", "ApplicationExecutionLog");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ApplicationExecutionLog>("Data.FK_ApplicationExecutionLog_Application", "ApplicationExecutionLog");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ApplicationExecutionLog>("Data.FK_ApplicationExecutionLog_Application", "ApplicationExecutionLog", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ApplicationExecutionLog>("Data.FK_ApplicationExecutionLog_Application", "ApplicationExecutionLog", value);
 				}
 			}
 		}
@@ -225,21 +246,21 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationSchedule_Application", "ApplicationSchedule")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationSchedule_Application", "ApplicationSchedule")]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<ApplicationSchedule> ApplicationSchedules
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ApplicationSchedule> ApplicationSchedules
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ApplicationSchedule>("Data.FK_ApplicationSchedule_Application", "ApplicationSchedule");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ApplicationSchedule>("Data.FK_ApplicationSchedule_Application", "ApplicationSchedule");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ApplicationSchedule>("Data.FK_ApplicationSchedule_Application", "ApplicationSchedule", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ApplicationSchedule>("Data.FK_ApplicationSchedule_Application", "ApplicationSchedule", value);
 				}
 			}
 		}
@@ -247,21 +268,21 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Application", "Task")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Application", "Task")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<Task> Tasks
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Task> Tasks
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Task>("Data.FK_Task_Application", "Task");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Task>("Data.FK_Task_Application", "Task");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Task>("Data.FK_Task_Application", "Task", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Task>("Data.FK_Task_Application", "Task", value);
 				}
 			}
 		}
@@ -272,10 +293,10 @@ namespace LorbeFen.Web.FrameworkManager.Data
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="Data", Name="ApplicationExecutionError")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="Data", Name="ApplicationExecutionError")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public partial class ApplicationExecutionError : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class ApplicationExecutionError : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		/// <summary>
@@ -304,7 +325,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ApplicationErrorID
 		{
@@ -317,7 +338,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 				if (this._ApplicationErrorID != value)
 				{
 					this.ReportPropertyChanging("ApplicationErrorID");
-					this._ApplicationErrorID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._ApplicationErrorID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("ApplicationErrorID");
 				}
 			}
@@ -327,7 +348,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ApplicationExecutionID
 		{
@@ -338,7 +359,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ApplicationExecutionID");
-				this._ApplicationExecutionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ApplicationExecutionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ApplicationExecutionID");
 			}
 		}
@@ -347,7 +368,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ErrorCode
 		{
@@ -358,7 +379,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ErrorCode");
-				this._ErrorCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ErrorCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ErrorCode");
 			}
 		}
@@ -367,7 +388,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String ErrorDescription
 		{
@@ -378,7 +399,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ErrorDescription");
-				this._ErrorDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				this._ErrorDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("ErrorDescription");
 			}
 		}
@@ -387,7 +408,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime ErrorDateTime
 		{
@@ -398,7 +419,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ErrorDateTime");
-				this._ErrorDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ErrorDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ErrorDateTime");
 			}
 		}
@@ -407,7 +428,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String SourceName
 		{
@@ -418,7 +439,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("SourceName");
-				this._SourceName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				this._SourceName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("SourceName");
 			}
 		}
@@ -430,7 +451,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -438,11 +459,11 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationExecutionLog>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationExecutionLog>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationExecutionLog>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationExecutionLog>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog").Value = value;
 			}
 		}
 		/// <summary>
@@ -450,17 +471,17 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<ApplicationExecutionLog> ApplicationExecutionLogReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ApplicationExecutionLog> ApplicationExecutionLogReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationExecutionLog>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationExecutionLog>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ApplicationExecutionLog>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ApplicationExecutionLog>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionLog", value);
 				}
 			}
 		}
@@ -471,10 +492,10 @@ namespace LorbeFen.Web.FrameworkManager.Data
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="Data", Name="ApplicationExecutionLog")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="Data", Name="ApplicationExecutionLog")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public partial class ApplicationExecutionLog : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class ApplicationExecutionLog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		/// <summary>
@@ -505,7 +526,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ApplicationExecutionID
 		{
@@ -518,7 +539,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 				if (this._ApplicationExecutionID != value)
 				{
 					this.ReportPropertyChanging("ApplicationExecutionID");
-					this._ApplicationExecutionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._ApplicationExecutionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("ApplicationExecutionID");
 				}
 			}
@@ -528,7 +549,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ApplicationID
 		{
@@ -539,7 +560,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ApplicationID");
-				this._ApplicationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ApplicationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ApplicationID");
 			}
 		}
@@ -548,7 +569,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.Int32> ApplicationScheduleID
 		{
@@ -559,7 +580,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ApplicationScheduleID");
-				this._ApplicationScheduleID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ApplicationScheduleID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ApplicationScheduleID");
 			}
 		}
@@ -568,7 +589,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String ApplicationName
 		{
@@ -579,7 +600,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ApplicationName");
-				this._ApplicationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				this._ApplicationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("ApplicationName");
 			}
 		}
@@ -588,7 +609,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String RecoveryActionCode
 		{
@@ -599,7 +620,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("RecoveryActionCode");
-				this._RecoveryActionCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				this._RecoveryActionCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("RecoveryActionCode");
 			}
 		}
@@ -608,7 +629,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.DateTime> StartDateTime
 		{
@@ -619,7 +640,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("StartDateTime");
-				this._StartDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._StartDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("StartDateTime");
 			}
 		}
@@ -628,7 +649,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.DateTime> EndDateTime
 		{
@@ -639,7 +660,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("EndDateTime");
-				this._EndDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._EndDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("EndDateTime");
 			}
 		}
@@ -648,7 +669,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String StatusCode
 		{
@@ -659,7 +680,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("StatusCode");
-				this._StatusCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				this._StatusCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("StatusCode");
 			}
 		}
@@ -668,7 +689,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean ExecutionAborted
 		{
@@ -679,7 +700,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ExecutionAborted");
-				this._ExecutionAborted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ExecutionAborted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ExecutionAborted");
 			}
 		}
@@ -688,7 +709,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.Guid> SSISExecutionID
 		{
@@ -699,7 +720,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("SSISExecutionID");
-				this._SSISExecutionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._SSISExecutionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("SSISExecutionID");
 			}
 		}
@@ -708,7 +729,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ServerID
 		{
@@ -719,7 +740,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 			set
 			{
 				this.ReportPropertyChanging("ServerID");
-				this._ServerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ServerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ServerID");
 			}
 		}
@@ -731,7 +752,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionLog_Application", "Application")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionLog_Application", "Application")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -739,11 +760,11 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("Data.FK_ApplicationExecutionLog_Application", "Application").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("Data.FK_ApplicationExecutionLog_Application", "Application").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("Data.FK_ApplicationExecutionLog_Application", "Application").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("Data.FK_ApplicationExecutionLog_Application", "Application").Value = value;
 			}
 		}
 		/// <summary>
@@ -751,17 +772,17 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<Application> ApplicationReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Application> ApplicationReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("Data.FK_ApplicationExecutionLog_Application", "Application");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("Data.FK_ApplicationExecutionLog_Application", "Application");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Application>("Data.FK_ApplicationExecutionLog_Application", "Application", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Application>("Data.FK_ApplicationExecutionLog_Application", "Application", value);
 				}
 			}
 		}
@@ -769,7 +790,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -777,11 +798,11 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationSchedule>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationSchedule>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationSchedule>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationSchedule>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule").Value = value;
 			}
 		}
 		/// <summary>
@@ -789,17 +810,17 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<ApplicationSchedule> ApplicationScheduleReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ApplicationSchedule> ApplicationScheduleReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationSchedule>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ApplicationSchedule>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ApplicationSchedule>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ApplicationSchedule>("Data.FK_ApplicationExecutionLog_ApplicationSchedule", "ApplicationSchedule", value);
 				}
 			}
 		}
@@ -807,21 +828,21 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionError")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionError")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<ApplicationExecutionError> ApplicationExecutionErrors
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ApplicationExecutionError> ApplicationExecutionErrors
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ApplicationExecutionError>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionError");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ApplicationExecutionError>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionError");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ApplicationExecutionError>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionError", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ApplicationExecutionError>("Data.FK_ApplicationExecutionError_ApplicationExecutionLog", "ApplicationExecutionError", value);
 				}
 			}
 		}
@@ -829,21 +850,21 @@ namespace LorbeFen.Web.FrameworkManager.Data
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_TaskExecutionLog_ApplicationExecutionLog", "TaskExecutionLog")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_TaskExecutionLog_ApplicationExecutionLog", "TaskExecutionLog")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<TaskExecutionLog> TaskExecutionLogs
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TaskExecutionLog> TaskExecutionLogs
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TaskExecutionLog>("Data.FK_TaskExecutionLog_ApplicationExecutionLog", "TaskExecutionLog");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TaskExecutionLog>("Data.FK_TaskExecutionLog_ApplicationExecutionLog", "TaskExecutionLog");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TaskExecutionLog>("Data.FK_TaskExecutionLog_ApplicationExecutionLog", "TaskExecutionLog", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TaskExecutionLog>("Data.FK_TaskExecutionLog_ApplicationExecutionLog", "TaskExecutionLog", value);
 				}
 			}
 		}

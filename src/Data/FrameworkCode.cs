@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="FrameworkCode")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="FrameworkCode")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class FrameworkCode : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class FrameworkCode : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new FrameworkCode object.
         /// </summary>
@@ -29,7 +29,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CodeType {
             get {
@@ -45,7 +45,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                     // With false as the second argument, SetValidValue rejects null with an
                     // exception. This enforces IsNullable=false before the value reaches the
                     // database.
-                    this._CodeType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._CodeType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("CodeType");
                     this.CodeTypeChanged();
                 }
@@ -58,7 +58,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Code {
             get {
@@ -70,7 +70,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 if ((this._Code != value)) {
                     this.CodeChanging(value);
                     this.ReportPropertyChanging("Code");
-                    this._Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Code");
                     this.CodeChanged();
                 }
@@ -83,7 +83,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CodeDescription {
             get {
@@ -94,7 +94,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 // still reports a change.
                 this.CodeDescriptionChanging(value);
                 this.ReportPropertyChanging("CodeDescription");
-                this._CodeDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CodeDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CodeDescription");
                 this.CodeDescriptionChanged();
             }

@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Host")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Host")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Host : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Host : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Host object.
         /// </summary>
@@ -31,7 +31,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int HostID {
             get {
@@ -43,7 +43,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 if ((this._HostID != value)) {
                     this.HostIDChanging(value);
                     this.ReportPropertyChanging("HostID");
-                    this._HostID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._HostID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("HostID");
                     this.HostIDChanged();
                 }
@@ -56,7 +56,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Hostname {
             get {
@@ -66,7 +66,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.HostnameChanging(value);
                 this.ReportPropertyChanging("Hostname");
                 // Passing false makes null throw here, so every Host has a hostname.
-                this._Hostname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Hostname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Hostname");
                 this.HostnameChanged();
             }
@@ -78,7 +78,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte Environment {
             get {
@@ -89,7 +89,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.EnvironmentChanging(value);
                 this.ReportPropertyChanging("Environment");
-                this._Environment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Environment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Environment");
                 this.EnvironmentChanged();
             }
@@ -101,7 +101,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EnvironmentDescription {
             get {
@@ -112,7 +112,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.ReportPropertyChanging("EnvironmentDescription");
                 // Passing true allows null, unlike the other string columns, so the description
                 // may be absent.
-                this._EnvironmentDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._EnvironmentDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("EnvironmentDescription");
                 this.EnvironmentDescriptionChanged();
             }

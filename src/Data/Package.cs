@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Package")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Package")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Package : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Package : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Package object.
         /// </summary>
@@ -31,7 +31,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PackageID {
             get {
@@ -43,7 +43,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 if ((this._PackageID != value)) {
                     this.PackageIDChanging(value);
                     this.ReportPropertyChanging("PackageID");
-                    this._PackageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PackageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PackageID");
                     this.PackageIDChanged();
                 }
@@ -56,7 +56,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PackagePath {
             get {
@@ -67,7 +67,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.ReportPropertyChanging("PackagePath");
                 // Null throws here because the second argument is false. An empty string is still
                 // accepted.
-                this._PackagePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PackagePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PackagePath");
                 this.PackagePathChanged();
             }
@@ -79,7 +79,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PackageName {
             get {
@@ -89,7 +89,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.PackageNameChanging(value);
                 this.ReportPropertyChanging("PackageName");
                 // As with PackagePath, null throws but an empty string is allowed.
-                this._PackageName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PackageName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PackageName");
                 this.PackageNameChanged();
             }
@@ -101,7 +101,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDisabled {
             get {
@@ -112,7 +112,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 // a package is disabled.
                 this.IsDisabledChanging(value);
                 this.ReportPropertyChanging("IsDisabled");
-                this._IsDisabled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsDisabled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsDisabled");
                 this.IsDisabledChanged();
             }
@@ -128,18 +128,18 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Package", "Task")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Package", "Task")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.Task> Tasks {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.Task> Tasks {
             // The Task collection is created on demand by the RelationshipManager. It is empty
             // until tasks are loaded or added.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Package", "Task");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Package", "Task");
             }
             // A null assignment is ignored, so the existing collection stays attached.
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Package", "Task", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Package", "Task", value);
                 }
             }
         }

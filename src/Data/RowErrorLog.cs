@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="RowErrorLog")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="RowErrorLog")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class RowErrorLog : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class RowErrorLog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new RowErrorLog object.
         /// </summary>
@@ -37,7 +37,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int RowErrorID {
             get {
@@ -48,7 +48,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 if ((this._RowErrorID != value)) {
                     this.RowErrorIDChanging(value);
                     this.ReportPropertyChanging("RowErrorID");
-                    this._RowErrorID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RowErrorID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RowErrorID");
                     this.RowErrorIDChanged();
                 }
@@ -61,7 +61,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int TaskExecutionID {
             get {
@@ -73,7 +73,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 // setter.
                 this.TaskExecutionIDChanging(value);
                 this.ReportPropertyChanging("TaskExecutionID");
-                this._TaskExecutionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._TaskExecutionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TaskExecutionID");
                 this.TaskExecutionIDChanged();
             }
@@ -85,7 +85,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RowIdentifier {
             get {
@@ -96,7 +96,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.ReportPropertyChanging("RowIdentifier");
                 // Null throws. RowIdentifier is stored as text, so any key format from the source
                 // row fits.
-                this._RowIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._RowIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("RowIdentifier");
                 this.RowIdentifierChanged();
             }
@@ -108,7 +108,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ErrorCode {
             get {
@@ -119,7 +119,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.ReportPropertyChanging("ErrorCode");
                 // The error code is stored as given. This class gives no range or meaning to its
                 // values.
-                this._ErrorCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ErrorCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ErrorCode");
                 this.ErrorCodeChanged();
             }
@@ -131,7 +131,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ErrorColumn {
             get {
@@ -142,7 +142,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.ReportPropertyChanging("ErrorColumn");
                 // Null throws. A row with no specific column still needs a non-null string, such
                 // as an empty one.
-                this._ErrorColumn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ErrorColumn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ErrorColumn");
                 this.ErrorColumnChanged();
             }
@@ -154,7 +154,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ErrorDescription {
             get {
@@ -164,7 +164,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.ErrorDescriptionChanging(value);
                 this.ReportPropertyChanging("ErrorDescription");
                 // Null throws, so every error row carries a description string.
-                this._ErrorDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ErrorDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ErrorDescription");
                 this.ErrorDescriptionChanged();
             }
@@ -176,7 +176,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ErrorDateTime {
             get {
@@ -187,7 +187,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.ErrorDateTimeChanging(value);
                 this.ReportPropertyChanging("ErrorDateTime");
-                this._ErrorDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ErrorDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ErrorDateTime");
                 this.ErrorDateTimeChanged();
             }
@@ -203,16 +203,16 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog TaskExecutionLog {
             // Returns null until the related TaskExecutionLog is loaded or attached.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog").Value;
             }
             // Assigning null here removes the relationship in the object graph.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog").Value = value;
             }
         }
         /// <summary>
@@ -220,15 +220,15 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog> TaskExecutionLogReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog> TaskExecutionLogReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog");
             }
             // Null is ignored, so the reference can only be replaced and never cleared through
             // this setter.
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_RowErrorLog_TaskExecutionLog", "TaskExecutionLog", value);
                 }
             }
         }

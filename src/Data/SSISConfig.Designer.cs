@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data
     /// <summary>
     /// Configuration values.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="SSISConfig")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="SSISConfig")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SSISConfig : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SSISConfig : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -42,7 +42,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ConfigurationID
         {
@@ -56,7 +56,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
                 {
                     OnConfigurationIDChanging(value);
                     ReportPropertyChanging("ConfigurationID");
-                    _ConfigurationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ConfigurationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ConfigurationID");
                     OnConfigurationIDChanged();
                 }
@@ -69,7 +69,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ConfigurationFilter
         {
@@ -81,7 +81,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnConfigurationFilterChanging(value);
                 ReportPropertyChanging("ConfigurationFilter");
-                _ConfigurationFilter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ConfigurationFilter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ConfigurationFilter");
                 OnConfigurationFilterChanged();
             }
@@ -93,7 +93,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PackagePath
         {
@@ -105,7 +105,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnPackagePathChanging(value);
                 ReportPropertyChanging("PackagePath");
-                _PackagePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PackagePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PackagePath");
                 OnPackagePathChanged();
             }
@@ -117,7 +117,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ConfiguredValueType
         {
@@ -129,7 +129,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnConfiguredValueTypeChanging(value);
                 ReportPropertyChanging("ConfiguredValueType");
-                _ConfiguredValueType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ConfiguredValueType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ConfiguredValueType");
                 OnConfiguredValueTypeChanged();
             }
@@ -141,7 +141,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ConfiguredValue
         {
@@ -153,7 +153,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnConfiguredValueChanging(value);
                 ReportPropertyChanging("ConfiguredValue");
-                _ConfiguredValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ConfiguredValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ConfiguredValue");
                 OnConfiguredValueChanged();
             }
@@ -165,7 +165,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte Environment
         {
@@ -177,7 +177,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnEnvironmentChanging(value);
                 ReportPropertyChanging("Environment");
-                _Environment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Environment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Environment");
                 OnEnvironmentChanged();
             }
@@ -189,7 +189,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EnvironmentDescription
         {
@@ -201,7 +201,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnEnvironmentDescriptionChanging(value);
                 ReportPropertyChanging("EnvironmentDescription");
-                _EnvironmentDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EnvironmentDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EnvironmentDescription");
                 OnEnvironmentDescriptionChanged();
             }

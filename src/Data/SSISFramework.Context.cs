@@ -1,8 +1,8 @@
 namespace LorbeFen.Web.FrameworkManager.Data
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Entity Framework ObjectContext over the framework's tables and stored procedures; the

@@ -6,10 +6,10 @@ namespace LorbeFen.Web.FrameworkManager.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="SSIS_Config_AllEnv")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="SSIS_Config_AllEnv")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SSIS_Config_AllEnv : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SSIS_Config_AllEnv : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -29,7 +29,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ConfigurationFilter
         {
@@ -43,7 +43,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
                 {
                     OnConfigurationFilterChanging(value);
                     ReportPropertyChanging("ConfigurationFilter");
-                    _ConfigurationFilter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ConfigurationFilter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ConfigurationFilter");
                     OnConfigurationFilterChanged();
                 }
@@ -56,7 +56,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PackagePath
         {
@@ -70,7 +70,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
                 {
                     OnPackagePathChanging(value);
                     ReportPropertyChanging("PackagePath");
-                    _PackagePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PackagePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PackagePath");
                     OnPackagePathChanged();
                 }
@@ -83,7 +83,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ConfiguredValueType
         {
@@ -95,7 +95,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnConfiguredValueTypeChanging(value);
                 ReportPropertyChanging("ConfiguredValueType");
-                _ConfiguredValueType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ConfiguredValueType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ConfiguredValueType");
                 OnConfiguredValueTypeChanged();
             }
@@ -107,7 +107,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GlobalValue
         {
@@ -119,7 +119,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnGlobalValueChanging(value);
                 ReportPropertyChanging("GlobalValue");
-                _GlobalValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GlobalValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GlobalValue");
                 OnGlobalValueChanged();
             }
@@ -131,7 +131,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProductionValue
         {
@@ -143,7 +143,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnProductionValueChanging(value);
                 ReportPropertyChanging("ProductionValue");
-                _ProductionValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ProductionValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ProductionValue");
                 OnProductionValueChanged();
             }
@@ -155,7 +155,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DevelopmentValue
         {
@@ -167,7 +167,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnDevelopmentValueChanging(value);
                 ReportPropertyChanging("DevelopmentValue");
-                _DevelopmentValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DevelopmentValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DevelopmentValue");
                 OnDevelopmentValueChanged();
             }
@@ -179,7 +179,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TestValue
         {
@@ -191,7 +191,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnTestValueChanging(value);
                 ReportPropertyChanging("TestValue");
-                _TestValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TestValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TestValue");
                 OnTestValueChanged();
             }

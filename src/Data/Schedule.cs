@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Schedule")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Schedule")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Schedule : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Schedule : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Schedule object.
         /// </summary>
@@ -29,7 +29,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ScheduleID {
             get {
@@ -41,7 +41,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 if ((this._ScheduleID != value)) {
                     this.ScheduleIDChanging(value);
                     this.ReportPropertyChanging("ScheduleID");
-                    this._ScheduleID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ScheduleID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ScheduleID");
                     this.ScheduleIDChanged();
                 }
@@ -54,7 +54,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ScheduleName {
             get {
@@ -63,7 +63,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.ScheduleNameChanging(value);
                 this.ReportPropertyChanging("ScheduleName");
-                this._ScheduleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ScheduleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ScheduleName");
                 this.ScheduleNameChanged();
             }
@@ -75,7 +75,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FrequencyType {
             get {
@@ -86,7 +86,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.ReportPropertyChanging("FrequencyType");
                 // Null throws. The string is stored without any check against a set of allowed
                 // values.
-                this._FrequencyType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._FrequencyType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FrequencyType");
                 this.FrequencyTypeChanged();
             }
@@ -98,7 +98,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> FrequencyInterval {
             get {
@@ -108,7 +108,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.FrequencyIntervalChanging(value);
                 this.ReportPropertyChanging("FrequencyInterval");
-                this._FrequencyInterval = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FrequencyInterval = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FrequencyInterval");
                 this.FrequencyIntervalChanged();
             }
@@ -120,7 +120,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubdayType {
             get {
@@ -130,7 +130,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.SubdayTypeChanging(value);
                 this.ReportPropertyChanging("SubdayType");
                 // Passing true allows null, so SubdayType may be absent.
-                this._SubdayType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._SubdayType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SubdayType");
                 this.SubdayTypeChanged();
             }
@@ -142,7 +142,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> SubdayInterval {
             get {
@@ -151,7 +151,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.SubdayIntervalChanging(value);
                 this.ReportPropertyChanging("SubdayInterval");
-                this._SubdayInterval = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SubdayInterval = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SubdayInterval");
                 this.SubdayIntervalChanged();
             }
@@ -163,7 +163,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> RelativeInterval {
             get {
@@ -172,7 +172,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.RelativeIntervalChanging(value);
                 this.ReportPropertyChanging("RelativeInterval");
-                this._RelativeInterval = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RelativeInterval = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RelativeInterval");
                 this.RelativeIntervalChanged();
             }
@@ -184,7 +184,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> StartTime {
             get {
@@ -195,7 +195,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.StartTimeChanging(value);
                 this.ReportPropertyChanging("StartTime");
-                this._StartTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._StartTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StartTime");
                 this.StartTimeChanged();
             }
@@ -207,7 +207,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> EndTime {
             get {
@@ -218,7 +218,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
             set {
                 this.EndTimeChanging(value);
                 this.ReportPropertyChanging("EndTime");
-                this._EndTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._EndTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EndTime");
                 this.EndTimeChanged();
             }
@@ -234,18 +234,18 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationSchedule_Schedule", "ApplicationSchedule")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_ApplicationSchedule_Schedule", "ApplicationSchedule")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule> ApplicationSchedules {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule> ApplicationSchedules {
             // Holds the links from this schedule to applications. It is empty until they are
             // loaded or added.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule>("Data.FK_ApplicationSchedule_Schedule", "ApplicationSchedule");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule>("Data.FK_ApplicationSchedule_Schedule", "ApplicationSchedule");
             }
             // A null assignment is ignored, so the collection cannot be replaced with null.
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule>("Data.FK_ApplicationSchedule_Schedule", "ApplicationSchedule", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.ApplicationSchedule>("Data.FK_ApplicationSchedule_Schedule", "ApplicationSchedule", value);
                 }
             }
         }

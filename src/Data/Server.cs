@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Server")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Server")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Server : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Server : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Server object.
         /// </summary>
@@ -28,7 +28,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ServerID {
             get {
@@ -39,7 +39,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 if ((this._ServerID != value)) {
                     this.ServerIDChanging(value);
                     this.ReportPropertyChanging("ServerID");
-                    this._ServerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ServerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ServerID");
                     this.ServerIDChanged();
                 }
@@ -52,7 +52,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ServerName {
             get {
@@ -63,7 +63,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 this.ReportPropertyChanging("ServerName");
                 // Null throws because the second argument is false. An empty string is still
                 // accepted.
-                this._ServerName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ServerName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ServerName");
                 this.ServerNameChanged();
             }
@@ -75,7 +75,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDisabled {
             get {
@@ -86,7 +86,7 @@ namespace LorbeFen.Web.FrameworkManager.Data {
                 // server is disabled.
                 this.IsDisabledChanging(value);
                 this.ReportPropertyChanging("IsDisabled");
-                this._IsDisabled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsDisabled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsDisabled");
                 this.IsDisabledChanged();
             }
@@ -102,18 +102,18 @@ namespace LorbeFen.Web.FrameworkManager.Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Application_Server", "Application")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Application_Server", "Application")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.Application> Applications {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.Application> Applications {
             // Applications linked through FK_Application_Server. The collection is empty until
             // they are loaded.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Application_Server", "Application");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Application_Server", "Application");
             }
             // A null assignment is ignored and leaves the current collection attached.
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Application_Server", "Application", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Application_Server", "Application", value);
                 }
             }
         }

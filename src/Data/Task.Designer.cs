@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data
     /// <summary>
     /// Tasks defined for each SSIS package
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Task")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="Task")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Task : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Task : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -48,7 +48,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TaskID
         {
@@ -62,7 +62,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
                 {
                     OnTaskIDChanging(value);
                     ReportPropertyChanging("TaskID");
-                    _TaskID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TaskID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TaskID");
                     OnTaskIDChanged();
                 }
@@ -75,7 +75,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TaskName
         {
@@ -87,7 +87,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnTaskNameChanging(value);
                 ReportPropertyChanging("TaskName");
-                _TaskName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TaskName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TaskName");
                 OnTaskNameChanged();
             }
@@ -99,7 +99,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ApplicationID
         {
@@ -111,7 +111,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnApplicationIDChanging(value);
                 ReportPropertyChanging("ApplicationID");
-                _ApplicationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ApplicationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ApplicationID");
                 OnApplicationIDChanged();
             }
@@ -123,7 +123,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PackageID
         {
@@ -135,7 +135,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnPackageIDChanging(value);
                 ReportPropertyChanging("PackageID");
-                _PackageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PackageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PackageID");
                 OnPackageIDChanged();
             }
@@ -147,7 +147,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ExecutionOrder
         {
@@ -159,7 +159,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnExecutionOrderChanging(value);
                 ReportPropertyChanging("ExecutionOrder");
-                _ExecutionOrder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExecutionOrder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExecutionOrder");
                 OnExecutionOrderChanged();
             }
@@ -171,7 +171,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> PrecendentTaskID
         {
@@ -183,7 +183,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnPrecendentTaskIDChanging(value);
                 ReportPropertyChanging("PrecendentTaskID");
-                _PrecendentTaskID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PrecendentTaskID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PrecendentTaskID");
                 OnPrecendentTaskIDChanged();
             }
@@ -195,7 +195,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FailureActionCode
         {
@@ -207,7 +207,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnFailureActionCodeChanging(value);
                 ReportPropertyChanging("FailureActionCode");
-                _FailureActionCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FailureActionCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FailureActionCode");
                 OnFailureActionCodeChanged();
             }
@@ -219,7 +219,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RecoveryActionCode
         {
@@ -231,7 +231,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnRecoveryActionCodeChanging(value);
                 ReportPropertyChanging("RecoveryActionCode");
-                _RecoveryActionCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _RecoveryActionCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("RecoveryActionCode");
                 OnRecoveryActionCodeChanged();
             }
@@ -243,7 +243,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ParallelChannel
         {
@@ -255,7 +255,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnParallelChannelChanging(value);
                 ReportPropertyChanging("ParallelChannel");
-                _ParallelChannel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParallelChannel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ParallelChannel");
                 OnParallelChannelChanged();
             }
@@ -267,7 +267,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> LastRunDateTime
         {
@@ -279,7 +279,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnLastRunDateTimeChanging(value);
                 ReportPropertyChanging("LastRunDateTime");
-                _LastRunDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastRunDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastRunDateTime");
                 OnLastRunDateTimeChanged();
             }
@@ -291,7 +291,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsActive
         {
@@ -303,7 +303,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnIsActiveChanging(value);
                 ReportPropertyChanging("IsActive");
-                _IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsActive");
                 OnIsActiveChanged();
             }
@@ -315,7 +315,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsDisabled
         {
@@ -327,7 +327,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnIsDisabledChanging(value);
                 ReportPropertyChanging("IsDisabled");
-                _IsDisabled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDisabled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDisabled");
                 OnIsDisabledChanged();
             }
@@ -343,7 +343,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Application", "Application")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Application", "Application")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -351,11 +351,11 @@ namespace LorbeFen.Web.FrameworkManager.Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Task_Application", "Application").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Task_Application", "Application").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Task_Application", "Application").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Task_Application", "Application").Value = value;
             }
         }
         /// <summary>
@@ -363,24 +363,24 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Application> ApplicationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Application> ApplicationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Task_Application", "Application");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Task_Application", "Application");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Task_Application", "Application", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Application>("Data.FK_Task_Application", "Application", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Package", "Package")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Package", "Package")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -388,11 +388,11 @@ namespace LorbeFen.Web.FrameworkManager.Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Package>("Data.FK_Task_Package", "Package").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Package>("Data.FK_Task_Package", "Package").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Package>("Data.FK_Task_Package", "Package").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Package>("Data.FK_Task_Package", "Package").Value = value;
             }
         }
         /// <summary>
@@ -400,45 +400,45 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Package> PackageReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Package> PackageReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Package>("Data.FK_Task_Package", "Package");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Package>("Data.FK_Task_Package", "Package");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Package>("Data.FK_Task_Package", "Package", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Package>("Data.FK_Task_Package", "Package", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Task", "Task1")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Task", "Task1")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.Task> ChildTasks
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.Task> ChildTasks
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task1", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Task", "Task")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_Task_Task", "Task")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -446,11 +446,11 @@ namespace LorbeFen.Web.FrameworkManager.Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task").Value = value;
             }
         }
         /// <summary>
@@ -458,38 +458,38 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Task> ParentTaskReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.Task> ParentTaskReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.Task>("Data.FK_Task_Task", "Task", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_TaskExecutionLog_Task", "TaskExecutionLog")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_TaskExecutionLog_Task", "TaskExecutionLog")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog> TaskExecutionLogs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog> TaskExecutionLogs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionLog_Task", "TaskExecutionLog");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionLog_Task", "TaskExecutionLog");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionLog_Task", "TaskExecutionLog", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionLog_Task", "TaskExecutionLog", value);
                 }
             }
         }

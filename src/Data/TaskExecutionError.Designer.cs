@@ -7,10 +7,10 @@ namespace LorbeFen.Web.FrameworkManager.Data
     /// <summary>
     /// Task Execution Error Log
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="TaskExecutionError")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Data", Name="TaskExecutionError")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class TaskExecutionError : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TaskExecutionError : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -40,7 +40,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TaskErrorID
         {
@@ -54,7 +54,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
                 {
                     OnTaskErrorIDChanging(value);
                     ReportPropertyChanging("TaskErrorID");
-                    _TaskErrorID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TaskErrorID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TaskErrorID");
                     OnTaskErrorIDChanged();
                 }
@@ -67,7 +67,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TaskExecutionID
         {
@@ -79,7 +79,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnTaskExecutionIDChanging(value);
                 ReportPropertyChanging("TaskExecutionID");
-                _TaskExecutionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TaskExecutionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TaskExecutionID");
                 OnTaskExecutionIDChanged();
             }
@@ -91,7 +91,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ErrorCode
         {
@@ -103,7 +103,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnErrorCodeChanging(value);
                 ReportPropertyChanging("ErrorCode");
-                _ErrorCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ErrorCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ErrorCode");
                 OnErrorCodeChanged();
             }
@@ -115,7 +115,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ErrorDescription
         {
@@ -127,7 +127,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnErrorDescriptionChanging(value);
                 ReportPropertyChanging("ErrorDescription");
-                _ErrorDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ErrorDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ErrorDescription");
                 OnErrorDescriptionChanged();
             }
@@ -139,7 +139,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ErrorDateTime
         {
@@ -151,7 +151,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnErrorDateTimeChanging(value);
                 ReportPropertyChanging("ErrorDateTime");
-                _ErrorDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ErrorDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ErrorDateTime");
                 OnErrorDateTimeChanged();
             }
@@ -163,7 +163,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SourceName
         {
@@ -175,7 +175,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
             {
                 OnSourceNameChanging(value);
                 ReportPropertyChanging("SourceName");
-                _SourceName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SourceName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SourceName");
                 OnSourceNameChanged();
             }
@@ -191,7 +191,7 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Data", "FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -199,11 +199,11 @@ namespace LorbeFen.Web.FrameworkManager.Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog").Value = value;
             }
         }
         /// <summary>
@@ -211,17 +211,17 @@ namespace LorbeFen.Web.FrameworkManager.Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog> TaskExecutionLogReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog> TaskExecutionLogReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LorbeFen.Web.FrameworkManager.Data.TaskExecutionLog>("Data.FK_TaskExecutionError_TaskExecutionLog", "TaskExecutionLog", value);
                 }
             }
         }

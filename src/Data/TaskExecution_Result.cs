@@ -1,6 +1,6 @@
 namespace LorbeFen.Web.FrameworkManager.Data {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
 
 
