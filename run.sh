@@ -61,9 +61,14 @@ CONF
 }
 
 stop() {
-    [ -f "$state/nginx.pid" ] && nginx -c "$state/nginx.conf" -p "$state" -s stop 2>/dev/null || true
-    [ -f "$state/fastcgi.pid" ] && kill "$(cat "$state/fastcgi.pid")" 2>/dev/null || true
-    rm -f "$state/nginx.pid" "$state/fastcgi.pid"
+    local pid
+    for file in "$state/nginx.pid" "$state/fastcgi.pid"; do
+        [ -f "$file" ] || continue
+        pid=$(cat "$file")
+        kill "$pid" 2>/dev/null || true
+        while kill -0 "$pid" 2>/dev/null; do sleep 0.2; done
+        rm -f "$file"
+    done
 }
 
 case "${1:-}" in

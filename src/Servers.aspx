@@ -6,7 +6,7 @@
         <MasterTableView DataKeyNames="ServerID" CommandItemDisplay="Top">
             <Columns>
                 <telerik:GridTemplateColumn HeaderText="Server Name">
-                    <ItemTemplate><%# Eval("ServerName") %></ItemTemplate>
+                    <ItemTemplate><%# HttpUtility.HtmlEncode(Eval("ServerName")) %></ItemTemplate>
                     <EditItemTemplate>
                         <asp:TextBox ID="txtServerName" runat="server" Text='<%# Eval("ServerName") %>' />
                     </EditItemTemplate>

@@ -39,7 +39,7 @@ namespace FrameworkManager.Tests
             if (button != null)
             {
                 var match = Regex.Matches(Html, "type=\"submit\" name=\"([^\"]*)\" value=\"([^\"]*)\"")
-                    .First(m => WebUtility.HtmlDecode(m.Groups[1].Value).EndsWith(button));
+                    .First(m => WebUtility.HtmlDecode(m.Groups[1].Value).Contains("$" + button));
                 fields[WebUtility.HtmlDecode(match.Groups[1].Value)] = WebUtility.HtmlDecode(match.Groups[2].Value);
             }
             foreach (var pair in values ?? new Dictionary<string, string>())
@@ -50,6 +50,26 @@ namespace FrameworkManager.Tests
             }
             if (eventTarget != null) fields["__EVENTTARGET"] = Name(eventTarget);
             return Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(fields) });
+        }
+
+        /// <summary>Adds a record through the grid's insert row.</summary>
+        public string Insert(string grid, Dictionary<string, string> values)
+        {
+            Post(grid + "$cmd$btnInitInsert");
+            return Post(grid + "$ins$btnPerformInsert", values);
+        }
+
+        /// <summary>Edits the grid row that shows the given text.</summary>
+        public string Edit(string grid, string rowText, Dictionary<string, string> values)
+        {
+            var row = Row(grid, rowText);
+            Post(grid + "$" + row + "$btnEdit");
+            return Post(grid + "$" + row + "$btnUpdate", values);
+        }
+
+        public string Delete(string grid, string rowText)
+        {
+            return Post(grid + "$" + Row(grid, rowText) + "$btnDelete");
         }
 
         /// <summary>The full name of the input, select or submit whose name ends with the given ID.</summary>

@@ -24,14 +24,10 @@ namespace FrameworkManager.Tests
             var browser = new Browser();
             browser.Get("Servers.aspx");
             foreach (var name in new[] { "alpha" + suffix, "beta" + suffix })
-            {
-                browser.Post("btnInitInsert");
-                browser.Post("btnPerformInsert1", new Dictionary<string, string> { ["txtServerName"] = name });
-            }
+                browser.Insert("grdServers", new Dictionary<string, string> { ["txtServerName"] = name });
 
-            browser.Post(browser.Row("grdServers", "alpha" + suffix) + "$btnEdit1");
-            browser.Post("btnUpdate1", new Dictionary<string, string> { ["txtServerName"] = "gamma" + suffix });
-            browser.Post(browser.Row("grdServers", "beta" + suffix) + "$btnDelete2");
+            browser.Edit("grdServers", "alpha" + suffix, new Dictionary<string, string> { ["txtServerName"] = "gamma" + suffix });
+            browser.Delete("grdServers", "beta" + suffix);
 
             var shown = browser.Rows("grdServers").Select(r => r[0]).Where(n => n.EndsWith(suffix)).ToList();
             Assert.Equal(new[] { "gamma" + suffix }, shown);
