@@ -75,17 +75,15 @@ namespace FrameworkManager.Tests
         /// <summary>The full name of the input, select or submit whose name ends with the given ID.</summary>
         public string Name(string id)
         {
-            return Regex.Matches(Html, "name=\"([^\"]*)\"").Select(m => WebUtility.HtmlDecode(m.Groups[1].Value))
-                .First(n => n.EndsWith("$" + id));
+            return Elements("input").Concat(Elements("select")).Select(a => a["name"]).First(n => n.EndsWith("$" + id));
         }
 
+        /// <summary>What a browser posts: enabled inputs, checked boxes and each select's chosen option.</summary>
         public Dictionary<string, string> Fields()
         {
             var fields = new Dictionary<string, string>();
-            foreach (Match input in Regex.Matches(Html, "<input([^>]*)>"))
+            foreach (var a in Elements("input"))
             {
-                var a = Regex.Matches(input.Groups[1].Value, "(\\w+)=\"([^\"]*)\"").ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
-                if (!a.ContainsKey("name")) continue;
                 var type = a.GetValueOrDefault("type", "text");
                 if (type == "submit" || (type == "checkbox" && !a.ContainsKey("checked"))) continue;
                 fields[a["name"]] = a.GetValueOrDefault("value", type == "checkbox" ? "on" : "");
@@ -97,6 +95,14 @@ namespace FrameworkManager.Tests
                 fields[WebUtility.HtmlDecode(select.Groups[1].Value)] = chosen == null ? "" : WebUtility.HtmlDecode(chosen.Groups[2].Value);
             }
             return fields;
+        }
+
+        /// <summary>The attributes of each enabled, named element of the given tag.</summary>
+        private IEnumerable<Dictionary<string, string>> Elements(string tag)
+        {
+            return Regex.Matches(Html, "<" + tag + "([^>]*)>")
+                .Select(e => Regex.Matches(e.Groups[1].Value, "(\\w+)=\"([^\"]*)\"").ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value)))
+                .Where(a => a.ContainsKey("name") && !a.ContainsKey("disabled"));
         }
 
         /// <summary>The text of each cell of the grid's shown rows, one array a row.</summary>
