@@ -168,7 +168,8 @@ CREATE TABLE SSISConfig (
     ConfiguredValueType nvarchar NOT NULL,
     ConfiguredValue nvarchar NOT NULL,
     Environment tinyint NOT NULL,
-    EnvironmentDescription nvarchar GENERATED ALWAYS AS (CASE Environment WHEN 0 THEN 'Global' WHEN 1 THEN 'Development' WHEN 2 THEN 'Test' WHEN 3 THEN 'Production' END) VIRTUAL
+    EnvironmentDescription nvarchar GENERATED ALWAYS AS (CASE Environment WHEN 0 THEN 'Global' WHEN 1 THEN 'Development' WHEN 2 THEN 'Test' WHEN 3 THEN 'Production' END) VIRTUAL,
+    UNIQUE (ConfigurationFilter, PackagePath, Environment)
 );
 
 -- One row per configuration filter and package path, one value column per environment.

@@ -1,6 +1,7 @@
 // Stand-in for the commercial Telerik.Web.UI library: the RadGrid column types that the framework
-// manager's pages declare. Each column fills its cell for a row, shown or in edit mode, and the
-// bound and check-box columns hand their edited values to ExtractValues.
+// manager's pages declare. Each column creates its cell's controls for a row, shown or in edit
+// mode, and fills them when the row is bound (a recreated row gets its values back from view
+// state); the bound and check-box columns hand their edited values to ExtractValues.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -36,9 +37,15 @@ namespace Telerik.Web.UI
         {
             object value = Eval(item, DataField);
             if (item.IsInEditMode)
-                cell.Controls.Add(new TextBox { ID = "TB_" + DataField, Text = Convert.ToString(value, CultureInfo.InvariantCulture) });
-            else
+            {
+                var textBox = new TextBox { ID = "TB_" + DataField };
+                cell.Controls.Add(textBox);
+                if (item.DataItem != null) textBox.Text = Convert.ToString(value, CultureInfo.InvariantCulture);
+            }
+            else if (item.DataItem != null)
+            {
                 cell.Text = HttpUtility.HtmlEncode(Convert.ToString(value, CultureInfo.CurrentCulture));
+            }
         }
 
         /// <summary>
@@ -57,12 +64,9 @@ namespace Telerik.Web.UI
 
         public override void InitializeCell(TableCell cell, int columnIndex, GridItem item)
         {
-            cell.Controls.Add(new CheckBox
-            {
-                ID = "CB_" + DataField,
-                Checked = Convert.ToBoolean(Eval(item, DataField)),
-                Enabled = item.IsInEditMode
-            });
+            var checkBox = new CheckBox { ID = "CB_" + DataField, Enabled = item.IsInEditMode };
+            cell.Controls.Add(checkBox);
+            if (item.DataItem != null) checkBox.Checked = Convert.ToBoolean(Eval(item, DataField));
         }
 
         public override void ExtractValues(IDictionary newValues, TableCell cell)
@@ -85,13 +89,12 @@ namespace Telerik.Web.UI
 
         public override void InitializeCell(TableCell cell, int columnIndex, GridItem item)
         {
+            var link = new HyperLink();
+            cell.Controls.Add(link);
             if (item.DataItem == null) return;
             var values = (DataNavigateUrlFields ?? new string[0]).Select(f => Eval(item, f)).ToArray();
-            cell.Controls.Add(new HyperLink
-            {
-                NavigateUrl = string.Format(CultureInfo.InvariantCulture, DataNavigateUrlFormatString, values),
-                Text = HttpUtility.HtmlEncode(DataTextField != null ? Convert.ToString(Eval(item, DataTextField)) : Text)
-            });
+            link.NavigateUrl = string.Format(CultureInfo.InvariantCulture, DataNavigateUrlFormatString, values);
+            link.Text = HttpUtility.HtmlEncode(DataTextField != null ? Convert.ToString(Eval(item, DataTextField)) : Text);
         }
     }
 

@@ -1,11 +1,13 @@
 // Stand-in for the commercial Telerik.Web.UI library: the RadGrid members that the framework
 // manager's pages use, written from how they call them. It works with full postbacks (no AJAX):
-// the grid raises NeedDataSource and rebuilds its rows on every request, keeps only its edit and
-// insert state between requests, and turns the commands of the buttons in its rows into events.
+// the grid asks for rows through NeedDataSource on the first request and after every command,
+// recreates its rows from view state on other postbacks, and turns the commands of the buttons
+// in its rows into events.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -51,7 +53,7 @@ namespace Telerik.Web.UI
     public class RadGrid : WebControl, INamingContainer
     {
         private readonly GridTableView masterTableView = new GridTableView();
-        private readonly Table table = new Table { ID = "tbl", EnableViewState = false };
+        private readonly Table table = new Table { ID = "tbl" };
 
         public event GridNeedDataSourceEventHandler NeedDataSource;
         public event GridItemEventHandler ItemDataBound;
@@ -80,6 +82,15 @@ namespace Telerik.Web.UI
             set { ViewState["Inserting"] = value; }
         }
 
+        /// <summary>
+        /// The data key values of each row of the last response, in row order.
+        /// </summary>
+        private object[] DataKeys
+        {
+            get { return (object[])ViewState["DataKeys"] ?? new object[0]; }
+            set { ViewState["DataKeys"] = value; }
+        }
+
         protected override HtmlTextWriterTag TagKey
         {
             get { return HtmlTextWriterTag.Div; }
@@ -94,56 +105,73 @@ namespace Telerik.Web.UI
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            Rebind();
+            if (Page.IsPostBack) EnsureChildControls();
+            else Rebind();
         }
 
         /// <summary>
-        /// Asks the page for rows and builds the header, the command row, the insert row and one
-        /// item per row, each bound and announced through ItemDataBound.
+        /// On a postback, recreates the rows of the last response without asking for data; their
+        /// controls get back their view state and then what was posted.
+        /// </summary>
+        protected override void CreateChildControls()
+        {
+            BuildRows(null);
+        }
+
+        /// <summary>
+        /// Asks the page for rows through NeedDataSource, then builds the grid from them, binding
+        /// each item and announcing it through ItemDataBound.
         /// </summary>
         public void Rebind()
         {
-            table.Rows.Clear();
             DataSource = null;
             if (NeedDataSource != null) NeedDataSource(this, new GridNeedDataSourceEventArgs());
 
+            var rows = new List<object>();
+            if (DataSource != null) rows.AddRange(((IEnumerable)DataSource).Cast<object>());
+            DataKeys = rows.Select(row => (object)MasterTableView.DataKeyNames.Select(key => DataBinder.Eval(row, key)).ToArray()).ToArray();
+            BuildRows(rows);
+            ChildControlsCreated = true;
+        }
+
+        /// <summary>
+        /// Builds the header, the command row, the insert row and one item per kept data key; with
+        /// rows given, each item is bound to its row.
+        /// </summary>
+        private void BuildRows(List<object> rows)
+        {
+            table.Rows.Clear();
             var columns = MasterTableView.Columns;
             var header = new TableHeaderRow();
+            table.Rows.Add(header);
             foreach (GridColumn column in columns)
                 header.Cells.Add(new TableHeaderCell { Text = HttpUtility.HtmlEncode(column.HeaderText) });
-            table.Rows.Add(header);
 
             if (MasterTableView.CommandItemDisplay != GridCommandItemDisplay.None)
             {
                 var commandItem = new GridCommandItem { ID = "cmd" };
-                var cell = new TableCell { ColumnSpan = Math.Max(columns.Count, 1) };
-                cell.Controls.Add(new Button { ID = "btnInitInsert", Text = "Add new record", CommandName = "InitInsert", CausesValidation = false });
-                commandItem.Cells.Add(cell);
                 table.Rows.Add(commandItem);
+                var cell = new TableCell { ColumnSpan = Math.Max(columns.Count, 1) };
+                commandItem.Cells.Add(cell);
+                cell.Controls.Add(new Button { ID = "btnInitInsert", Text = "Add new record", CommandName = "InitInsert", CausesValidation = false });
             }
 
-            if (Inserting) AddItem(new GridDataInsertItem(), null, -1, true, "ins");
+            if (Inserting) AddItem(new GridDataInsertItem(), -1, true, "ins", new object[0], rows != null, null);
 
-            int index = 0;
-            if (DataSource != null)
-            {
-                foreach (object row in (IEnumerable)DataSource)
-                {
-                    AddItem(new GridDataItem(), row, index, index == EditIndex, "i" + index);
-                    index++;
-                }
-            }
+            var keys = DataKeys;
+            for (int i = 0; i < keys.Length; i++)
+                AddItem(new GridDataItem(), i, i == EditIndex, "i" + i, (object[])keys[i], rows != null, rows == null ? null : rows[i]);
         }
 
-        private void AddItem(GridDataItem item, object dataItem, int index, bool edit, string id)
+        private void AddItem(GridDataItem item, int index, bool edit, string id, object[] keys, bool bind, object dataItem)
         {
             item.ID = id;
             item.OwnerGrid = this;
             item.ItemIndex = index;
             item.DataItem = dataItem;
             item.IsInEditMode = edit;
-            foreach (string key in MasterTableView.DataKeyNames)
-                item.DataKeyValues[key] = dataItem == null ? null : DataBinder.Eval(dataItem, key);
+            for (int k = 0; k < keys.Length; k++)
+                item.DataKeyValues[MasterTableView.DataKeyNames[k]] = keys[k];
             table.Rows.Add(item);
 
             Control editForm = null;
@@ -169,10 +197,10 @@ namespace Telerik.Web.UI
                 }
             }
 
+            if (!bind) return;
             // Binding expressions need a data item; an insert row binds only its edit form.
             if (dataItem != null) item.DataBind();
             else if (editForm != null) editForm.DataBind();
-
             if (ItemDataBound != null) ItemDataBound(this, new GridItemEventArgs(item));
         }
 
