@@ -122,7 +122,7 @@ namespace Telerik.Web.UI
         /// Asks the page for rows through NeedDataSource, then builds the grid from them, binding
         /// each item and announcing it through ItemDataBound.
         /// </summary>
-        public void Rebind()
+        private void Rebind()
         {
             DataSource = null;
             if (NeedDataSource != null) NeedDataSource(this, new GridNeedDataSourceEventArgs());
