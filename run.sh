@@ -49,7 +49,7 @@ http {
     }
 }
 CONF
-    MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$site"/ /socket=tcp:127.0.0.1:$fcgi_port \
+    nohup fastcgi-mono-server4 /applications=/:"$site"/ /socket=tcp:127.0.0.1:$fcgi_port \
         > "$state/logs/fastcgi.log" 2>&1 &
     echo $! > "$state/fastcgi.pid"
     nginx -c "$state/nginx.conf" -p "$state"
