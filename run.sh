@@ -16,6 +16,7 @@ install() {
     command -v fastcgi-mono-server4 >/dev/null || missing+=(mono-fastcgi-server4)
     command -v nginx >/dev/null || missing+=(nginx-light)
     command -v sqlite3 >/dev/null || missing+=(sqlite3)
+    command -v curl >/dev/null || missing+=(curl)
     if [ ${#missing[@]} -gt 0 ]; then
         apt-get update -q
         DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${missing[@]}"
