@@ -93,12 +93,15 @@ namespace FrameworkManager.Tests
             browser.Post("grdSchedules$" + browser.Row("grdSchedules", "weekly") + "$btnEdit");
             var days = System.Text.RegularExpressions.Regex.Matches(browser.Html, "type=\"checkbox\" name=\"[^\"]*chkWeeklyFrequencyInterval[^\"]*\" checked=\"checked\" value=\"(\\d+)\"");
             Assert.Equal(new[] { "2", "32" }, days.Select(m => m.Groups[1].Value));
-            browser.Post("btnUpdate", new Dictionary<string, string> { ["txtScheduleName"] = "weekly2" });
+            browser.Post("btnUpdate", new Dictionary<string, string>
+            {
+                ["txtScheduleName"] = "weekly2", ["chkWeeklyFrequencyInterval$1"] = null, ["chkWeeklyFrequencyInterval$6"] = "64"
+            });
             browser.Delete("grdSchedules", "daily");
 
             Assert.Equal(new[] { "monthly", "weekly2" }, browser.Rows("grdSchedules").Select(r => r[0]));
-            Assert.Equal(new[] { "daily|1", "monthly|0", "weekly2|0" },
-                Browser.Sql("SELECT ScheduleName, IsDisabled FROM Schedule JOIN ApplicationSchedule USING (ScheduleID) WHERE ApplicationID = " + applicationId + " ORDER BY ScheduleName;"));
+            Assert.Equal(new[] { "daily|1|0", "monthly|0|15", "weekly2|0|96" },
+                Browser.Sql("SELECT ScheduleName, IsDisabled, FrequencyInterval FROM Schedule JOIN ApplicationSchedule USING (ScheduleID) WHERE ApplicationID = " + applicationId + " ORDER BY ScheduleName;"));
         }
 
         [Fact]

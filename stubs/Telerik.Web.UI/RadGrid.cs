@@ -170,6 +170,9 @@ namespace Telerik.Web.UI
             item.ItemIndex = index;
             item.DataItem = dataItem;
             item.IsInEditMode = edit;
+            // An edit row's controls keep client ids as long as their names: Mono's CheckBoxList
+            // finds the posted item by cutting its ClientID's length off the posted key.
+            if (edit) item.ClientIDMode = ClientIDMode.AutoID;
             for (int k = 0; k < keys.Length; k++)
                 item.DataKeyValues[MasterTableView.DataKeyNames[k]] = keys[k];
             table.Rows.Add(item);
