@@ -17,6 +17,7 @@
                     <ItemTemplate><%# HttpUtility.HtmlEncode(Eval("Package.PackageName")) %></ItemTemplate>
                     <EditItemTemplate>
                         <asp:DropDownList ID="ddlPackage" runat="server" DataTextField="PackageName" DataValueField="PackageID" />
+                        <asp:RequiredFieldValidator runat="server" ControlToValidate="ddlPackage" Text="Choose a package" />
                     </EditItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn HeaderText="Predecessor">
@@ -29,12 +30,14 @@
                     <ItemTemplate><asp:Literal ID="ltlFailureAction" runat="server" Mode="Encode" /></ItemTemplate>
                     <EditItemTemplate>
                         <asp:DropDownList ID="ddlFailureAction" runat="server" DataTextField="CodeDescription" DataValueField="Code" />
+                        <asp:RequiredFieldValidator runat="server" ControlToValidate="ddlFailureAction" Text="Choose a failure action" />
                     </EditItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn HeaderText="Recovery Action">
                     <ItemTemplate><asp:Literal ID="ltlRecoveryAction" runat="server" Mode="Encode" /></ItemTemplate>
                     <EditItemTemplate>
                         <asp:DropDownList ID="ddlRecoveryAction" runat="server" DataTextField="CodeDescription" DataValueField="Code" />
+                        <asp:RequiredFieldValidator runat="server" ControlToValidate="ddlRecoveryAction" Text="Choose a recovery action" />
                     </EditItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn HeaderText="Parallel Channel">
@@ -56,6 +59,7 @@
                     <ItemTemplate><%# Eval("ExecutionOrder") %></ItemTemplate>
                     <EditItemTemplate>
                         <telerik:RadNumericTextBox ID="txtExecutionOrder" runat="server" />
+                        <asp:RequiredFieldValidator runat="server" ControlToValidate="txtExecutionOrder" Text="Enter the execution order" />
                     </EditItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridCheckBoxColumn HeaderText="Active" DataField="IsActive" />

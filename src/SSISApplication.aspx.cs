@@ -88,8 +88,8 @@ namespace LorbeFen.Web.FrameworkManager
                 ddlPackage.DataSource = Packages;
                 ddlPackage.DataBind();
 
-                // The leading blank item lets the dropdown start with nothing chosen. Saving with
-                // it still selected makes Convert.ToInt32 fail on the empty value.
+                // The leading blank item lets the dropdown start with nothing chosen. Its validator
+                // stops a save with it still selected.
                 ddlPackage.Items.Insert(0, new ListItem(String.Empty, String.Empty));
 
                 // A task is left out of its own predecessor list, so it cannot be chosen as its
@@ -118,14 +118,16 @@ namespace LorbeFen.Web.FrameworkManager
                 // stored value is matched against the final item list.
                 if (applicationTask != null)
                 {
-                    ddlPackage.SelectedValue = applicationTask.PackageID.ToString();
+                    // A disabled package or a retired predecessor is not listed, so the blank item
+                    // stays selected.
+                    ddlPackage.SelectedIndex = ddlPackage.Items.IndexOf(ddlPackage.Items.FindByValue(applicationTask.PackageID.ToString()));
                     ddlFailureAction.SelectedValue = applicationTask.FailureActionCode;
                     ddlRecoveryAction.SelectedValue = applicationTask.RecoveryActionCode;
                     ddlParallelChannel.SelectedValue = applicationTask.ParallelChannel.ToString();
                     txtExecutionOrder.Value = applicationTask.ExecutionOrder;
 
                     if (applicationTask.PrecendentTaskID.HasValue)
-                        ddlTaskPrecendent.SelectedValue = applicationTask.PrecendentTaskID.Value.ToString();
+                        ddlTaskPrecendent.SelectedIndex = ddlTaskPrecendent.Items.IndexOf(ddlTaskPrecendent.Items.FindByValue(applicationTask.PrecendentTaskID.Value.ToString()));
                 }
             }
             else if (e.Item is GridDataItem)
@@ -288,7 +290,7 @@ namespace LorbeFen.Web.FrameworkManager
             applicationTask.FailureActionCode = (editItem.FindControl("ddlFailureAction") as DropDownList).SelectedValue;
             applicationTask.RecoveryActionCode = (editItem.FindControl("ddlRecoveryAction") as DropDownList).SelectedValue;
             applicationTask.ParallelChannel = Convert.ToInt32((editItem.FindControl("ddlParallelChannel") as DropDownList).SelectedValue);
-            // .Value.Value throws if the execution order box is left empty.
+            // The execution order box's validator keeps it from being left empty here.
             applicationTask.ExecutionOrder = Convert.ToInt32((editItem.FindControl("txtExecutionOrder") as RadNumericTextBox).Value.Value);
             applicationTask.IsActive = Convert.ToBoolean(newValues["IsActive"]);
             applicationTask.IsDisabled = false;

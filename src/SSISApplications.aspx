@@ -16,6 +16,7 @@
                     <ItemTemplate><%# HttpUtility.HtmlEncode(Eval("Server.ServerName")) %></ItemTemplate>
                     <EditItemTemplate>
                         <asp:DropDownList ID="ddlServer" runat="server" DataTextField="ServerName" DataValueField="ServerID" />
+                        <asp:RequiredFieldValidator runat="server" ControlToValidate="ddlServer" Text="Choose a server" />
                     </EditItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn HeaderText="Recovery Mode">

@@ -103,8 +103,9 @@ namespace LorbeFen.Web.FrameworkManager
                 if (ssisApplication != null)
                 {
                     ddRecoveryMode.SelectedValue = ssisApplication.RecoveryActionCode;
-                    // ServerID is matched as text because the list item values are strings.
-                    ddAppServer.SelectedValue = ssisApplication.ServerID.ToString();
+                    // ServerID is matched as text because the list item values are strings. A
+                    // disabled server is not listed, so the blank item stays selected.
+                    ddAppServer.SelectedIndex = ddAppServer.Items.IndexOf(ddAppServer.Items.FindByValue(ssisApplication.ServerID.ToString()));
                 }
             }
             else if (e.Item is GridDataItem)
@@ -152,7 +153,7 @@ namespace LorbeFen.Web.FrameworkManager
             ssisApplication.ApplicationName = txtAppName.Text;
             ssisApplication.RecoveryActionCode = ddlRecoveryMode.SelectedValue;
             ssisApplication.AllowParallelExecution = Convert.ToBoolean(newValues["AllowParallelExecution"]);
-            // A blank server choice gives an empty string, which Convert.ToInt32 cannot parse.
+            // The validator on ddlServer keeps the blank server choice from reaching here.
             ssisApplication.ServerID = Convert.ToInt32(ddlServer.SelectedValue);
 
             dbContext.SaveChanges();

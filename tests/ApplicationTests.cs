@@ -40,6 +40,12 @@ namespace FrameworkManager.Tests
         {
             var browser = new Browser();
             browser.Get("SSISApplication.aspx?ApplicationID=" + applicationId);
+            var blank = Task("blank" + suffix, "", "");
+            blank["ddlPackage"] = blank["ddlFailureAction"] = blank["ddlRecoveryAction"] = "";
+            browser.Insert("grdTasks", blank);
+            Assert.Equal(HttpStatusCode.OK, browser.Status);
+            foreach (var message in new[] { "Choose a package", "Choose a failure action", "Choose a recovery action", "Enter the execution order" })
+                Assert.Contains("<span style=\"color:Red;\">" + message + "</span>", browser.Html);
             browser.Insert("grdTasks", Task("first" + suffix, "", "10"));
             var firstId = Browser.Sql("SELECT TaskID FROM Task WHERE TaskName = 'first" + suffix + "';").Single();
             browser.Insert("grdTasks", Task("second" + suffix, firstId, "20"));

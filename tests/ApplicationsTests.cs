@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using Xunit;
 
 namespace FrameworkManager.Tests
@@ -24,6 +25,10 @@ namespace FrameworkManager.Tests
             var server2 = AddServer("two" + suffix);
             var browser = new Browser();
             browser.Get("SSISApplications.aspx");
+            browser.Insert("grdApplications", new Dictionary<string, string> { ["txtAppName"] = "Blank" + suffix, ["ddlServer"] = "" });
+            Assert.Equal(HttpStatusCode.OK, browser.Status);
+            Assert.Contains("value=\"Blank" + suffix + "\"", browser.Html);
+            Assert.Contains("<span style=\"color:Red;\">Choose a server</span>", browser.Html);
             browser.Insert("grdApplications", new Dictionary<string, string>
             {
                 ["txtAppName"] = "Nightly" + suffix, ["ddlServer"] = server1, ["ddlRecoveryMode"] = "B", ["CB_AllowParallelExecution"] = "on"

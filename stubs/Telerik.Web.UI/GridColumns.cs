@@ -131,12 +131,14 @@ namespace Telerik.Web.UI
                 AddButton(cell, columnIndex, "Insert", "PerformInsert");
             else
                 AddButton(cell, columnIndex, "Update", "Update");
-            AddButton(cell, columnIndex, "Cancel", "Cancel").CausesValidation = false;
+            AddButton(cell, columnIndex, "Cancel", "Cancel");
         }
 
         internal static Button AddButton(TableCell cell, int columnIndex, string text, string commandName)
         {
-            var button = new Button { ID = "btn" + commandName + columnIndex, Text = text, CommandName = commandName };
+            // Only saving checks the edit row's validators; the other buttons work while it is open.
+            var button = new Button { ID = "btn" + commandName + columnIndex, Text = text, CommandName = commandName,
+                CausesValidation = commandName == "Update" || commandName == "PerformInsert" };
             cell.Controls.Add(button);
             return button;
         }

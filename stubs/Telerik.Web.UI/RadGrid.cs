@@ -232,6 +232,10 @@ namespace Telerik.Web.UI
                 item = control as GridItem;
             var e = new GridCommandEventArgs(item, command);
 
+            // Like the real grid, an insert or update that fails the page's validators is not
+            // carried out, and its row stays open for editing.
+            if ((command.CommandName == "Update" || command.CommandName == "PerformInsert") && !Page.IsValid) return true;
+
             switch (command.CommandName)
             {
                 case "Edit":
