@@ -36,12 +36,12 @@ namespace LorbeFen.Web.FrameworkManager
 
         protected void grdTasks_InsertCommand(object sender, GridCommandEventArgs e)
         {
-            UpsertApplication(e.Item as GridEditableItem);
+            UpsertTask(e.Item as GridEditableItem);
         }
 
         protected void grdTasks_UpdateCommand(object sender, GridCommandEventArgs e)
         {
-            UpsertApplication(e.Item as GridEditableItem);
+            UpsertTask(e.Item as GridEditableItem);
         }
 
         /// <summary>
@@ -259,9 +259,9 @@ namespace LorbeFen.Web.FrameworkManager
 
 
         /// <summary>
-        /// Inserts or updates a task from the grid's edit form, despite the method name.
+        /// Inserts or updates a task from the grid's edit form.
         /// </summary>
-        private void UpsertApplication(GridEditableItem editItem)
+        private void UpsertTask(GridEditableItem editItem)
         {
             Dictionary<string, object> newValues = new Dictionary<string, object>();
 
