@@ -71,7 +71,7 @@ namespace LorbeFen.Web.FrameworkManager
             Data.Task applicationTask = e.Item.DataItem as Data.Task;
 
 
-            if (e.Item is GridEditableItem && ((GridItem)(e.Item as GridEditableItem)).IsInEditMode)
+            if (e.Item is GridEditableItem && (e.Item as GridEditableItem).IsInEditMode)
             {
                 GridEditableItem editItem = e.Item as GridEditableItem;
                 DropDownList ddlPackage = editItem.FindControl("ddlPackage") as DropDownList;
