@@ -217,7 +217,7 @@ namespace LorbeFen.Web.FrameworkManager
             ApplicationSchedule appSchedule = null;
             Schedule schedule = null;
 
-            var pgSchedule = (Controls.ApplicationScheduleDialog)editItem.FindControl("EditFormControl");
+            var scheduleDialog = (Controls.ApplicationScheduleDialog)editItem.FindControl("EditFormControl");
 
             if (!(editItem is GridDataInsertItem))
             {
@@ -238,20 +238,20 @@ namespace LorbeFen.Web.FrameworkManager
             }
 
             appSchedule.ApplicationID = ApplicationID;
-            appSchedule.NextRunDateTime = pgSchedule.ScheduleStartDateTime;
-            appSchedule.IsEnabled = pgSchedule.IsEnabled;
+            appSchedule.NextRunDateTime = scheduleDialog.ScheduleStartDateTime;
+            appSchedule.IsEnabled = scheduleDialog.IsEnabled;
             // Saving always clears IsDisabled. IsEnabled is a separate flag that comes from the
             // dialog.
             appSchedule.IsDisabled = false;
 
-            schedule.ScheduleName = pgSchedule.ScheduleName;
-            schedule.FrequencyType = pgSchedule.FrequencyType;
-            schedule.FrequencyInterval = pgSchedule.FrequencyInterval;
-            schedule.SubdayType = pgSchedule.SubdayType;
-            schedule.SubdayInterval = pgSchedule.SubdayInterval;
-            schedule.RelativeInterval = pgSchedule.RelativeInterval;
-            schedule.StartTime = pgSchedule.StartTime;
-            schedule.EndTime = pgSchedule.EndTime;
+            schedule.ScheduleName = scheduleDialog.ScheduleName;
+            schedule.FrequencyType = scheduleDialog.FrequencyType;
+            schedule.FrequencyInterval = scheduleDialog.FrequencyInterval;
+            schedule.SubdayType = scheduleDialog.SubdayType;
+            schedule.SubdayInterval = scheduleDialog.SubdayInterval;
+            schedule.RelativeInterval = scheduleDialog.RelativeInterval;
+            schedule.StartTime = scheduleDialog.StartTime;
+            schedule.EndTime = scheduleDialog.EndTime;
 
             dbContext.SaveChanges();
         }
