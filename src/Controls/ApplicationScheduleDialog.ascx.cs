@@ -206,14 +206,14 @@ namespace LorbeFen.Web.FrameworkManager.Controls
 				{
 					// Assumes a weekly schedule always has a FrequencyInterval; a null value
 					// throws here.
-					int weeklyClearFlags = appSchedule.Schedule.FrequencyInterval.Value;
+					int weeklyFlags = appSchedule.Schedule.FrequencyInterval.Value;
 
 					foreach (ListItem li in chkWeeklyFrequencyInterval.Items)
 					{
 						int liValue = Convert.ToInt32(li.Value);
 						// A day is checked when any of its bits is set in the stored mask, the
 						// reverse of the OR in FrequencyInterval.
-						if ((weeklyClearFlags & liValue) != 0)
+						if ((weeklyFlags & liValue) != 0)
 						{
 							li.Selected = true;
 						}
